@@ -117,10 +117,11 @@ namespace WindowsFormsApplication1
                     flag = false;
                     MessageBox.Show("特殊処理を " + special_leng + " バイト以下にしてください。");
                 }
-                if (b[5] != null && b[5].Length != BinaryEditor.SP1LengAdd(b[4])[0])
+                long[] sp1_leng_add = BinaryEditor.SP1LengAdd(b[4]);
+                if (b[5] != null && b[5].Length != sp1_leng_add[0])
                 {
                     flag = false;
-                    MessageBox.Show("SP1 を " + BinaryEditor.SP1LengAdd(b[4])[0] + " バイトにしてください。");
+                    MessageBox.Show("SP1 を " + sp1_leng_add[0] + " バイトにしてください。");
                 }
                 if (b[6] != null && b[6].Length != 24)
                 {
@@ -158,7 +159,7 @@ namespace WindowsFormsApplication1
                     StreamWrite(enemy, 0x5CFC, 0x5D66);
                     StreamWrite(item, 0x6A2C, 0x6A96);
                     BinaryEditor.BinaryWrite(rom_stream, special_add, ref b[4]);
-                    if (b[5] != null) BinaryEditor.BinaryWrite(rom_stream, BinaryEditor.SP1LengAdd(b[4])[1], ref b[5]);
+                    if (b[5] != null) BinaryEditor.BinaryWrite(rom_stream, sp1_leng_add[1], ref b[5]);
                     if (b[6] != null) BinaryEditor.BinaryWrite(rom_stream, BinaryEditor.SP2Add(b[4]), ref b[6]);
                     rom_stream.Flush();
                 }
