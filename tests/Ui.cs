@@ -74,9 +74,9 @@ namespace WindowsFormsApplication1.Tests
                     seen.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box));
                     box.Close();
                 }
+                if (boxes.Count > 0 || state == 1) return;
                 foreach (var form in open.Except(boxes))
                 {
-                    if (boxes.Count > 0 || state == 1) break;
                     if (state == 0 && dialog != null)
                     {
                         state = 1;
