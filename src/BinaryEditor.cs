@@ -123,6 +123,7 @@ namespace WindowsFormsApplication1
                     case 0x95:
                     case 0x96:
                     case 0xA0:
+                    case 0xA1:
                     case 0xA2:
                     case 0xA4:
                     case 0xA5:
@@ -321,6 +322,7 @@ namespace WindowsFormsApplication1
                     case 0x95:
                     case 0x96:
                     case 0xA0:
+                    case 0xA1:
                     case 0xA2:
                     case 0xA4:
                     case 0xA5:

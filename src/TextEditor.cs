@@ -17,8 +17,8 @@ namespace WindowsFormsApplication1
             {
                 // Spaces and newlines are dropped, and each remaining pair of characters becomes
                 // one token. A trailing odd character becomes its own token, so "ABC" gives "AB"
-                // and "C". Carriage returns and tabs are kept as content.
-                if (text.Substring(i, 1) != " " & text.Substring(i, 1) != "\n")
+                // and "C". Carriage returns and tabs are dropped too.
+                if (text.Substring(i, 1) != " " & text.Substring(i, 1) != "\n" & text.Substring(i, 1) != "\r" & text.Substring(i, 1) != "\t")
                 {
                     text2 += text.Substring(i, 1);
                     if (flag % 2 == 1) text2 += " ";

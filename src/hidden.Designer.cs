@@ -38,11 +38,9 @@ namespace WindowsFormsApplication1 {
 				for(int i = 0; i < hidden_ps.Length; i++) {
 					hidden_ps[i] = Convert.ToByte(text_ps[i], 16);
 				}
-				if(hidden_ps.Length == 32) {
-					hidden_ps.CopyTo(pointer_hidden.hidden_ps, 0);
-				}
-				else{
+				if(hidden_ps.Length != 32) {
 					MessageBox.Show("アイテムの出現位置を 32 箇所定めてください。");
+					return;
 				}
 
 				string[] text_it = TextEditor.TextSplit2(text_hidden_it.Text);
@@ -51,6 +49,7 @@ namespace WindowsFormsApplication1 {
 					hidden_it[i] = Convert.ToByte(text_it[i], 16);
 				}
 				if(hidden_it.Length == 16) {
+					hidden_ps.CopyTo(pointer_hidden.hidden_ps, 0);
 					hidden_it.CopyTo(pointer_hidden.hidden_it, 0);
 					this.Close();
 				}else{

@@ -67,8 +67,6 @@ namespace WindowsFormsApplication1.Tests
         [InlineData("button5", "text_en_tm_00", "00 01 02 03 04 05 06", "敵の出現タイミングをすべて 8 バイトにしてください。")]
         [InlineData("button5", "text_en_pt_00", "01 01", "敵の出現パターンの末尾をすべて 90 にしてください。")]
         [InlineData("button5", "text_en_pt_00", "01 01 01 01 90", "残り容量を確保してください。")]
-        [InlineData("button6", "text_hidden_ps", "11 12 13 14 15 16 17 18 19 1A 1B 1C 1D 1E 1F 20 21 22 23 24 25 26 27 28 29 2A 2B 2C 2D 2E 2F", "アイテムの出現位置を 32 箇所定めてください。")]
-        [InlineData("button6", "text_hidden_it", "40 41 42 43 44 45 46 47 48 49 4A 4B 4C 4D 4E", "出現するアイテムを 16 個指定してください。")]
         public void ABrokenDialogRuleLeavesTheFileUnchanged(string button, string box, string text, string message)
         {
             using (var ui = new Ui())
@@ -80,6 +78,25 @@ namespace WindowsFormsApplication1.Tests
                     Ui.Click(f, "button1");
                 });
                 Assert.Contains(message, seen);
+                Assert.Equal(before, ui.Bytes());
+            }
+        }
+
+        [Theory]
+        [InlineData(31, 16, "アイテムの出現位置を 32 箇所定めてください。")]
+        [InlineData(32, 15, "出現するアイテムを 16 個指定してください。")]
+        public void HiddenWritesNeitherListUnlessBothHold(int positions, int items, string message)
+        {
+            using (var ui = new Ui())
+            {
+                var before = ui.Bytes();
+                var seen = Ui.Answer(() => Ui.Click(ui.Main, "button6"), f =>
+                {
+                    Ui.Find(f, "text_hidden_ps").Text = Rom.Hex(Enumerable.Range(0x60, positions).Select(x => (byte)x));
+                    Ui.Find(f, "text_hidden_it").Text = Rom.Hex(Enumerable.Range(0xA0, items).Select(x => (byte)x));
+                    Ui.Click(f, "button1");
+                });
+                Assert.Equal(new[] { message, "hidden" }, seen); // the dialog stays open
                 Assert.Equal(before, ui.Bytes());
             }
         }

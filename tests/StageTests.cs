@@ -67,7 +67,8 @@ namespace WindowsFormsApplication1.Tests
                     "01 02 21 09 33 00 ", "02 03 04 05 06 07 08 09 0A 0B 05 32 06 45 F2 44 ",
                     before[1][4].Replace("A9 02 20", "A9 07 20"), "", Bits(Enumerable.Range(0, 24).Select(x => (byte)(0xFF - x))) };
                 for (int i = 0; i < 7; i++) ui[Ui.Boxes[i]] = edited[i];
-                ui.Main.StageWrite();
+                ui["text_enemy"] = "01 02\t21 09\r\n33 00"; // as pasted from a Windows text file
+                Assert.Empty(Ui.Answer(() => ui.Main.StageWrite()));
 
                 var rom = ui.Bytes();
                 Assert.Equal(new byte[] { 0xFF, 0xFF }, rom.Skip(0x603C + 48).Take(2));
@@ -140,9 +141,11 @@ namespace WindowsFormsApplication1.Tests
             Assert.Equal(7, Walk(0xA9, 0x01, 0xD0, 0x02, 0x60, 0x00, 0x60, 0xEA));
             Assert.Equal(4, Walk(0xCA, 0x10, 0xFD, 0x60, 0xEA));
             Assert.Equal(5, Walk(0xA9, 0x60, 0x4C, 0x00, 0x80, 0xEA));
+            Assert.Equal(3, Walk(0xA1, 0x60, 0x60, 0xEA));
 
             Assert.True(BinaryEditor.CheckGrammer(new byte[] { 0xA9, 0x01, 0xD0, 0x02, 0x60, 0x00, 0x60 }));
             Assert.True(BinaryEditor.CheckGrammer(new byte[] { 0xCA, 0x10, 0xFD, 0x4C, 0x00, 0x80 }));
+            Assert.True(BinaryEditor.CheckGrammer(new byte[] { 0xA1, 0x00, 0x60 }));
             Assert.False(BinaryEditor.CheckGrammer(new byte[] { 0x02, 0x60 }));
             Assert.False(BinaryEditor.CheckGrammer(new byte[] { 0x60, 0x8D, 0x04 }));
             Assert.False(BinaryEditor.CheckGrammer(new byte[] { 0xD0, 0x05, 0x60 }));
