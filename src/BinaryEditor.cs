@@ -41,12 +41,12 @@ namespace WindowsFormsApplication1
             binFileStream.Seek(address, SeekOrigin.Begin);
             // The count includes the terminating byte itself. If the byte is found at address, the
             // result is 1. If it never appears, ReadByte throws EndOfStreamException.
-            int flag = 1;
+            int dist = 1;
             while (sr.ReadByte() != b)
             {
-                flag += 1;
+                dist += 1;
             }
-            return flag;
+            return dist;
         }
 
         // E0-FFが出現するまでのバイト距離を返す
@@ -54,28 +54,28 @@ namespace WindowsFormsApplication1
         {
             BinaryReader sr = new BinaryReader(binFileStream);
             binFileStream.Seek(address, SeekOrigin.Begin);
-            int flag = 1;
+            int dist = 1;
             // This scans until a byte of E0 or above. Bytes below E0 are counted as entries.
             while (sr.ReadByte() < 224)
             {
-                flag += 1;
+                dist += 1;
             }
             // This re-reads the terminator found above so its range can be checked. A terminator
             // in F0-FF adds one more byte to the length, so F0-FF markers are counted as two bytes
             // and E0-EF as one.
-            binFileStream.Seek(address + flag - 1, SeekOrigin.Begin);
-            if (sr.ReadByte() < 240) { return flag; }
-            else { return flag + 1; }
+            binFileStream.Seek(address + dist - 1, SeekOrigin.Begin);
+            if (sr.ReadByte() < 240) { return dist; }
+            else { return dist + 1; }
         }
 
         // 60か4Cが出現するまでのバイト距離を返す
         public static int BinaryDistSpecial(FileStream binFileStream, long address)
         {
             // This walks the code one instruction at a time until RTS (60) or JMP absolute (4C).
-            // For each instruction, flag moves past the opcode and its operands.
+            // For each instruction, dist moves past the opcode and its operands.
             BinaryReader sr = new BinaryReader(binFileStream);
             binFileStream.Seek(address, SeekOrigin.Begin);
-            int flag = 1;
+            int dist = 1;
             byte op = sr.ReadByte();
 
             // Operands are skipped rather than scanned, so 60 or 4C inside an operand does not end
@@ -151,7 +151,7 @@ namespace WindowsFormsApplication1
                     case 0xF1:
                     case 0xF5:
                     case 0xF6:
-                        flag += 2;
+                        dist += 2;
                         break;
                     // dynamic param
                     case 0x10:
@@ -166,9 +166,9 @@ namespace WindowsFormsApplication1
                         // operand plus the bytes jumped over, so the block includes the branch
                         // target. For example, D0 05 adds 7. A backward offset adds only the 2
                         // instruction bytes.
-                        byte tmp = sr.ReadByte();
-                        if (tmp < 128) { flag += 2 + tmp; }
-                        else { flag += 2; }
+                        byte offset = sr.ReadByte();
+                        if (offset < 128) { dist += 2 + offset; }
+                        else { dist += 2; }
                         break;
 
                     // 2 params
@@ -221,22 +221,22 @@ namespace WindowsFormsApplication1
                     case 0xFD:
                     case 0xFE:
 
-                        flag += 3;
+                        dist += 3;
                         break;
                     // Unlisted opcodes are treated as one-byte instructions, including the implied
                     // ones and any unknown opcodes.
                     default:
-                        flag += 1;
+                        dist += 1;
                         break;
                 }
-                // Seeking to address + flag - 1 puts the reader on the next opcode. This keeps the
+                // Seeking to address + dist - 1 puts the reader on the next opcode. This keeps the
                 // position in step after a forward branch skipped bytes that were never read.
-                binFileStream.Seek(address + flag - 1, SeekOrigin.Begin);
+                binFileStream.Seek(address + dist - 1, SeekOrigin.Begin);
                 op = sr.ReadByte();
             }
             // An RTS adds only itself to the length, while a JMP adds 2 more for its absolute
             // address. For example, a lone 4C at address gives 3.
-            if (op == 0x60) return flag; else return flag + 2;
+            if (op == 0x60) return dist; else return dist + 2;
 
         }
 

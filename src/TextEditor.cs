@@ -12,7 +12,7 @@ namespace WindowsFormsApplication1
         {
             string[] text_split;
             string text2 = "";
-            int flag = 0;
+            int count = 0;
             for (int i = 0; i < text.Length; i++)
             {
                 // Spaces and newlines are dropped, and each remaining pair of characters becomes
@@ -21,12 +21,12 @@ namespace WindowsFormsApplication1
                 if (text.Substring(i, 1) != " " & text.Substring(i, 1) != "\n" & text.Substring(i, 1) != "\r" & text.Substring(i, 1) != "\t")
                 {
                     text2 += text.Substring(i, 1);
-                    if (flag % 2 == 1) text2 += " ";
-                    flag += 1;
+                    if (count % 2 == 1) text2 += " ";
+                    count += 1;
                 }
             }
             // This array is replaced on the next line, so the token count comes from Split alone.
-            text_split = new string[(flag + 1) / 2];
+            text_split = new string[(count + 1) / 2];
             text_split = (text2.Trim()).Split();
             return text_split;
         }
@@ -36,7 +36,7 @@ namespace WindowsFormsApplication1
         {
             string[] text_split;
             string text2 = "";
-            int flag = 0;
+            int count = 0;
             for (int i = 0; i < text.Length; i++)
             {
                 // Only the characters 0 and 1 are kept, grouped into 8-character tokens. A
@@ -44,11 +44,11 @@ namespace WindowsFormsApplication1
                 if (text.Substring(i, 1) == "0" | text.Substring(i, 1) == "1")
                 {
                     text2 += text.Substring(i, 1);
-                    if (flag % 8 == 7) text2 += " ";
-                    flag += 1;
+                    if (count % 8 == 7) text2 += " ";
+                    count += 1;
                 }
             }
-            text_split = new string[(flag + 7) / 8];
+            text_split = new string[(count + 7) / 8];
             text_split = (text2.Trim()).Split();
             return text_split;
         }
