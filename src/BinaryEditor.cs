@@ -29,9 +29,9 @@ namespace WindowsFormsApplication1
         {
             // The writer is not flushed here, so the bytes may sit in its buffer until the stream
             // is flushed or closed.
-            BinaryWriter sr = new BinaryWriter(binFileStream);
+            BinaryWriter sw = new BinaryWriter(binFileStream);
             binFileStream.Seek(address, SeekOrigin.Begin);
-            sr.Write(data);
+            sw.Write(data);
         }
 
         // 指定バイトが出現するまでのバイト距離を返す
@@ -463,11 +463,11 @@ namespace WindowsFormsApplication1
         /// </summary>
         public static void BinarySubst(FileStream binFileStream, long address1, long address2, byte[] values)
         {
-            BinaryWriter sr = new BinaryWriter(binFileStream);
+            BinaryWriter sw = new BinaryWriter(binFileStream);
             binFileStream.Seek(address1, SeekOrigin.Begin);
-            sr.Write(values[0]);
+            sw.Write(values[0]);
             binFileStream.Seek(address2, SeekOrigin.Begin);
-            sr.Write(values[1]);
+            sw.Write(values[1]);
         }
 
         // 01Aの機械語チェックをする
