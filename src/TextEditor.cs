@@ -56,7 +56,7 @@ namespace WindowsFormsApplication1
         // テキストファイル読み込み関数
         public static byte[][] TextRead(string file_name)
         {
-            string a;
+            string line;
             StreamReader sr = new StreamReader(file_name, System.Text.Encoding.GetEncoding("Shift_JIS"));
             try
             {
@@ -70,12 +70,12 @@ namespace WindowsFormsApplication1
                     // Each line must be plain hex pairs with no separators. An odd final character
                     // is ignored. A missing line gives null here, and that null or any bad hex
                     // lands in the catch block.
-                    a = sr.ReadLine();
+                    line = sr.ReadLine();
                     {
-                        b[i] = new byte[a.Length / 2];
-                        for (int j = 0; j * 2 + 1 < a.Length; j++)
+                        b[i] = new byte[line.Length / 2];
+                        for (int j = 0; j * 2 + 1 < line.Length; j++)
                         {
-                            b[i][j] = Convert.ToByte(a.Substring(2 * j, 2), 16);
+                            b[i][j] = Convert.ToByte(line.Substring(2 * j, 2), 16);
                         }
                     }
                 }
@@ -83,21 +83,21 @@ namespace WindowsFormsApplication1
                 // must come before the SP2 line in the file.
                 if (BinaryEditor.SP1Check(b[4]))
                 {
-                    a = sr.ReadLine();
-                    b[5] = new byte[a.Length / 2];
-                    for (int j = 0; j * 2 + 1 < a.Length; j++)
+                    line = sr.ReadLine();
+                    b[5] = new byte[line.Length / 2];
+                    for (int j = 0; j * 2 + 1 < line.Length; j++)
                     {
-                        b[5][j] = Convert.ToByte(a.Substring(2 * j, 2), 16);
+                        b[5][j] = Convert.ToByte(line.Substring(2 * j, 2), 16);
                     }
                 }
 
                 if (BinaryEditor.SP2Check(b[4]))
                 {
-                    a = sr.ReadLine();
-                    b[6] = new byte[a.Length / 2];
-                    for (int j = 0; j * 2 + 1 < a.Length; j++)
+                    line = sr.ReadLine();
+                    b[6] = new byte[line.Length / 2];
+                    for (int j = 0; j * 2 + 1 < line.Length; j++)
                     {
-                        b[6][j] = Convert.ToByte(a.Substring(2 * j, 2), 16);
+                        b[6][j] = Convert.ToByte(line.Substring(2 * j, 2), 16);
                     }
                 }
 

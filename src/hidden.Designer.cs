@@ -19,17 +19,17 @@ namespace WindowsFormsApplication1 {
         public hidden(byte[] hidden_ps, byte[] hidden_it) {
             this.InitializeComponent();
 
-			string	message = "";
-			for(int a = 0; a < hidden_ps.Length; a++) {
-				message += hidden_ps[a].ToString("X2") + " ";
+			string	text = "";
+			for(int i = 0; i < hidden_ps.Length; i++) {
+				text += hidden_ps[i].ToString("X2") + " ";
 			}
-			this.text_hidden_ps.Text = message;
+			this.text_hidden_ps.Text = text;
 
-			message	= "";
-			for(int a = 0; a < hidden_it.Length; a++) {
-				message	+= hidden_it[a].ToString("X2") + " ";
+			text	= "";
+			for(int i = 0; i < hidden_it.Length; i++) {
+				text	+= hidden_it[i].ToString("X2") + " ";
 			}
-			this.text_hidden_it.Text = message;
+			this.text_hidden_it.Text = text;
         }
         private void button1_Click(object sender, EventArgs e) {
 			try {
