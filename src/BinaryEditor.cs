@@ -17,11 +17,9 @@ namespace WindowsFormsApplication1
         {
             // The result may be shorter than length when the end of the stream is reached, because
             // ReadBytes stops there without throwing.
-            List<byte> binList = new List<byte>();
             BinaryReader sr = new BinaryReader(binFileStream);
             binFileStream.Seek(address, SeekOrigin.Begin);
-            binList.AddRange(sr.ReadBytes(length));
-            return binList.ToArray();
+            return sr.ReadBytes(length);
         }
 
         // バイナリ書き込み関数
@@ -441,8 +439,7 @@ namespace WindowsFormsApplication1
             // The two bytes form a little-endian pointer, low byte first, which is turned into a
             // file offset by subtracting 32752 (7FF0). For example, low 10 and high 80 give 0x8010
             // - 0x7FF0 = 0x20.
-            long tmp = a + b * 256 - 32752;
-            return tmp;
+            return a + b * 256 - 32752;
         }
 
         // 置換する
@@ -453,8 +450,7 @@ namespace WindowsFormsApplication1
             // high byte to be kept intact.
             byte b1 = (byte)((address + 32752) % 256);
             byte b2 = (byte)((address + 32752) / 256);
-            byte[] b = new byte[] { b1, b2 };
-            return b;
+            return new byte[] { b1, b2 };
         }
 
         /// <summary>

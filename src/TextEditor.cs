@@ -10,7 +10,6 @@ namespace WindowsFormsApplication1
         // 2桁分割する
         public static string[] TextSplit2(string text)
         {
-            string[] text_split;
             string text2 = "";
             int count = 0;
             for (int i = 0; i < text.Length; i++)
@@ -25,16 +24,12 @@ namespace WindowsFormsApplication1
                     count += 1;
                 }
             }
-            // This array is replaced on the next line, so the token count comes from Split alone.
-            text_split = new string[(count + 1) / 2];
-            text_split = (text2.Trim()).Split();
-            return text_split;
+            return text2.Trim().Split();
         }
 
         // 8桁分割する
         public static string[] TextSplit8(string text)
         {
-            string[] text_split;
             string text2 = "";
             int count = 0;
             for (int i = 0; i < text.Length; i++)
@@ -48,9 +43,7 @@ namespace WindowsFormsApplication1
                     count += 1;
                 }
             }
-            text_split = new string[(count + 7) / 8];
-            text_split = (text2.Trim()).Split();
-            return text_split;
+            return text2.Trim().Split();
         }
 
         // テキストファイル読み込み関数
